@@ -55,6 +55,7 @@ public class MainMenuManager : MonoBehaviour
     private Resolution[] uniqueResolutions;
 
     [SerializeField] private AudioClip menuButtonClick;
+    [SerializeField] private AudioClip menuMusic;
     private bool isLoadingSettings = false;
 
     void Awake()
@@ -129,26 +130,13 @@ public class MainMenuManager : MonoBehaviour
 
     private void PlayMusic()
     {
+        AudioManager.Instance.PlayMusic(menuMusic);
     }
 
     private void SetupButtons()
     {
         if (newGameButton != null)
-            newGameButton.onClick.AddListener(() =>
-            {
-                AudioManager.Instance.PlaySFX(menuButtonClick);
-                AudioManager.Instance.StopMusic();
-                // The key is read at click time, so a change to the intro toggle applies to the
-                // next new game without reloading the menu.
-                if (PlayerPrefs.GetInt("ShowIntro", 1) == 1)
-                {
-                    UnityEngine.SceneManagement.SceneManager.LoadScene("IntroScene");
-                }
-                else
-                {
-                    UnityEngine.SceneManagement.SceneManager.LoadScene("CharacterSelectScene");
-                }
-            });
+            newGameButton.onClick.AddListener(StartGame);
         if (settingsButton != null)
             settingsButton.onClick.AddListener(() =>
             {
@@ -248,7 +236,21 @@ public class MainMenuManager : MonoBehaviour
             });
     }
 
-    public void StartGame() { }
+    public void StartGame()
+    {
+        AudioManager.Instance.PlaySFX(menuButtonClick);
+        AudioManager.Instance.StopMusic();
+        // The key is read at click time, so a change to the intro toggle applies to the
+        // next new game without reloading the menu.
+        if (PlayerPrefs.GetInt("ShowIntro", 1) == 1)
+        {
+            UnityEngine.SceneManagement.SceneManager.LoadScene("IntroScene");
+        }
+        else
+        {
+            UnityEngine.SceneManagement.SceneManager.LoadScene("CharacterSelectScene");
+        }
+    }
 
     private void LoadSettings()
     {
