@@ -77,15 +77,17 @@ public static class Host
             if (go.GetComponent<Toggle>() is Toggle toggle) lines.Add($"{Label(go, live)}: {(toggle.isOn ? "вкл" : "выкл")}");
             if (go.GetComponent<Slider>() is Slider slider) lines.Add($"{Label(go, live)}: {slider.value.ToString(CultureInfo.InvariantCulture)}");
         }
-        var buttons = live.Where(g => g.GetComponent<Button>() is Button b && b.enabled && b.IsInteractable()).Select(g => Label(g, live)).ToList();
+        var buttons = live.Where(g => g.GetComponent<Button>() is Button b && b.enabled && b.IsInteractable() && GroupAlpha(g) >= 0.01f).Select(g => Label(g, live)).ToList();
         if (buttons.Count > 0) lines.Add("Кнопки: " + string.Join(", ", buttons));
         return string.Concat(lines.Select(l => l + Environment.NewLine));
     }
 
-    static float Alpha(Graphic g)
+    static float Alpha(Graphic g) => g.color.a * GroupAlpha(g.gameObject);
+
+    static float GroupAlpha(GameObject go)
     {
-        float alpha = g.color.a;
-        for (var t = g.transform; t != null; t = t.parent)
+        float alpha = 1f;
+        for (var t = go.transform; t != null; t = t.parent)
             foreach (var group in t.gameObject.GetComponents<Component>().OfType<CanvasGroup>()) alpha *= group.alpha;
         return alpha;
     }

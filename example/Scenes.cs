@@ -15,6 +15,9 @@ public static partial class Scenes
     {
         Engine.RegisterScene("BootstrapScene", Bootstrap);
         Engine.RegisterScene("MainMenuScene", MainMenu);
+        Engine.RegisterScene("IntroScene", Intro);
+        Engine.RegisterScene("CharacterSelectScene", CharacterSelect);
+        Engine.RegisterScene("TutorialScene", Tutorial);
     }
 
     static void Bootstrap()

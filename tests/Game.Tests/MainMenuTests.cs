@@ -28,9 +28,9 @@ public class MainMenuTests : World
     {
         StartGame();
         Run("click NewGameButton");
-        Assert.Contains("'IntroScene'", Log);
+        Assert.Equal("IntroScene", Engine.ActiveScene);
         Run("scene MainMenuScene", "click SettingsButton", "toggle ShowIntroToggle off", "click SettingsBackButton", "click NewGameButton");
-        Assert.Contains("'CharacterSelectScene'", Log);
+        Assert.Equal("CharacterSelectScene", Engine.ActiveScene);
     }
 
     [Fact]
