@@ -157,7 +157,7 @@ public static class Host
         Point(target);
         item.SendMessage("OnMouseDrag");
         Step();
-        if (collider != null)
+        if (collider != null && Vector3.Distance(item.transform.position, target.transform.position) < 0.5f)
         {
             touching[item] = collider;
             item.SendMessage("OnTriggerEnter2D", collider);
