@@ -18,6 +18,7 @@ public static partial class Scenes
         Engine.RegisterScene("IntroScene", Intro);
         Engine.RegisterScene("CharacterSelectScene", CharacterSelect);
         Engine.RegisterScene("TutorialScene", Tutorial);
+        Engine.RegisterScene("SaleScreen", Sale);
         Engine.RegisterScene("SwordScene", Sword);
         Engine.RegisterScene("EndingScene", Ending);
     }

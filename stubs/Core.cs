@@ -202,6 +202,8 @@ namespace UnityEngine
             parentTransform = newParent;
             newParent?.children.Add(this);
             if (worldPositionStays) position = world;
+            // Дочерний объект префаба сам становится частью префаба
+            if (newParent != null && newParent.gameObject.isAsset && !gameObject.isAsset) Engine.MakeAsset(gameObject);
             if (!was && gameObject.activeInHierarchy) Engine.Activated(gameObject);
         }
 

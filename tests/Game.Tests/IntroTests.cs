@@ -112,7 +112,7 @@ public class IntroTests : World
         Assert.Equal(0, PlayerPrefs.GetInt("TutorialCompleted"));
         Run("click NextButton3");
         Assert.Equal(1, PlayerPrefs.GetInt("TutorialCompleted"));
-        Assert.Contains("'SaleScreen'", Log);
+        Assert.Equal("SaleScreen", Engine.ActiveScene);
     }
 
     [Fact]
@@ -120,6 +120,6 @@ public class IntroTests : World
     {
         PlayerPrefs.SetInt("TutorialCompleted", 1);
         Run("scene TutorialScene", "wait 2", "click SkipTutorialButton");
-        Assert.Contains("'SaleScreen'", Log);
+        Assert.Equal("SaleScreen", Engine.ActiveScene);
     }
 }

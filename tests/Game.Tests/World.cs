@@ -26,8 +26,10 @@ public abstract class World : IDisposable
     public void Dispose()
     {
         Console.SetOut(console);
+        var errors = Engine.Exceptions.ToList();
         Engine.Reset();
         File.Delete(prefsPath);
+        Assert.Empty(errors);
     }
 
     protected string Log => log.ToString();
