@@ -218,7 +218,7 @@ namespace UnityEngine
 
 namespace UnityEngine.Scripting
 {
-    [AttributeUsage(AttributeTargets.All)] public sealed class PreserveAttribute : Attribute { }
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)] public sealed class PreserveAttribute : Attribute { }
 }
 
 namespace UnityEngine.Profiling

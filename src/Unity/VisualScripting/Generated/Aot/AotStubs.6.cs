@@ -14,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// declares.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// This stub covers the truth test; the next two cover == and !=.
