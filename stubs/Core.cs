@@ -54,7 +54,6 @@ namespace UnityEngine
         [NonSerialized] private string ownTag = "Untagged";
         public int layer;
 
-        public GameObject() : this("New Game Object") { }
         public GameObject(string name, params Type[] components)
         {
             this.name = name;

@@ -10,7 +10,7 @@ using Object = UnityEngine.Object;
 namespace DG.Tweening
 {
     public delegate void TweenCallback();
-    public enum Ease { Unset, Linear, InSine, OutSine, InOutSine, InQuad, OutQuad, InOutQuad, OutBack }
+    public enum Ease { Unset, Linear, InOutSine, InQuad, OutQuad, OutBack }
     public enum LoopType { Restart, Yoyo, Incremental }
 
     public abstract class Tween
@@ -57,11 +57,8 @@ namespace DG.Tweening
             switch (ease)
             {
                 case Ease.Linear: return p;
-                case Ease.InSine: return 1 - (float)Math.Cos(p * Math.PI / 2);
-                case Ease.OutSine: return (float)Math.Sin(p * Math.PI / 2);
                 case Ease.InOutSine: return -((float)Math.Cos(Math.PI * p) - 1) / 2;
                 case Ease.InQuad: return p * p;
-                case Ease.InOutQuad: return p < 0.5f ? 2 * p * p : 1 - (-2 * p + 2) * (-2 * p + 2) / 2;
                 case Ease.OutBack: { const float c1 = 1.70158f, c3 = c1 + 1; float q = p - 1; return 1 + c3 * q * q * q + c1 * q * q; }
                 default: return 1 - (1 - p) * (1 - p);
             }

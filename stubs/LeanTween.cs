@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 
-public enum LeanTweenType { notUsed, linear, easeOutQuad, easeInQuad, easeInOutQuad, easeOutBack }
+public enum LeanTweenType { notUsed, linear, easeOutQuad, easeInQuad, easeOutBack }
 
 public class LTDescr
 {
@@ -32,7 +32,6 @@ public class LTDescr
         {
             case LeanTweenType.easeOutQuad: return 1 - (1 - p) * (1 - p);
             case LeanTweenType.easeInQuad: return p * p;
-            case LeanTweenType.easeInOutQuad: return p < 0.5f ? 2 * p * p : 1 - (-2 * p + 2) * (-2 * p + 2) / 2;
             case LeanTweenType.easeOutBack: { const float c1 = 1.70158f, c3 = c1 + 1; float q = p - 1; return 1 + c3 * q * q * q + c1 * q * q; }
             default: return p;
         }

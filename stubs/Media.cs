@@ -185,7 +185,6 @@ namespace UnityEngine.Video
         [NonSerialized] private bool playing;
         public bool isPlaying => playing;
         public void Play() { if (clip != null) playing = true; }
-        public void Stop() { playing = false; time = 0; }
 
         internal override void EngineTick()
         {

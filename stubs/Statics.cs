@@ -25,7 +25,6 @@ namespace UnityEngine
         public static float time => (float)now;
         public static float deltaTime => delta;
         public static float unscaledDeltaTime => unscaled;
-        public static float realtimeSinceStartup => (float)realtime;
         public static float timeScale { get => scale; set => scale = value; }
         internal static void Tick(float step) { unscaled = step; delta = step * scale; now += delta; realtime += step; }
         internal static void ResetClock() { now = realtime = 0; scale = 1f; delta = unscaled = 0; }
@@ -81,7 +80,6 @@ namespace UnityEngine
         public static int GetInt(string key, int defaultValue = 0) => Values.TryGetValue(key, out var v) && v is int i ? i : defaultValue;
         public static float GetFloat(string key, float defaultValue = 0f) => Values.TryGetValue(key, out var v) && v is float f ? f : defaultValue;
         public static string GetString(string key, string defaultValue = "") => Values.TryGetValue(key, out var v) && v is string s ? s : defaultValue;
-        public static bool HasKey(string key) => Values.ContainsKey(key);
         public static void SetInt(string key, int value) => Values[key] = value;
         public static void SetFloat(string key, float value) => Values[key] = value;
         public static void SetString(string key, string value) => Values[key] = value ?? "";
@@ -104,7 +102,6 @@ namespace UnityEngine
         public static void InitState(int seed) => rng = new System.Random(seed);
         public static int Range(int minInclusive, int maxExclusive) => maxExclusive <= minInclusive ? minInclusive : rng.Next(minInclusive, maxExclusive);
         public static float Range(float minInclusive, float maxInclusive) => minInclusive + (float)rng.NextDouble() * (maxInclusive - minInclusive);
-        public static float value => (float)rng.NextDouble();
         public static Vector3 insideUnitSphere
         {
             get
