@@ -93,14 +93,14 @@ public class CardManager : MonoBehaviour
         card.transform.Find("GameName").GetComponent<TextMeshProUGUI>().text = game.name;
         card.transform.Find("GameImage").GetComponent<Image>().sprite = game.image;
         Button buyButton = card.transform.Find("BuyButton").GetComponent<Button>();
-        buyButton.onClick.AddListener(() => BuyGame(game));
+        buyButton.onClick.AddListener(() => BuyGame(game, buyButton));
         // Игру, купленную на прошлой странице, второй раз не купить
         buyButton.interactable = !GameManager.Instance.boughtGames.Contains(game);
         cards[game] = card;
         UpdateCardPrice(game);
     }
 
-    private void BuyGame(GameData game)
+    private void BuyGame(GameData game, Button buyButton)
     {
         GameManager gm = GameManager.Instance;
         if (!isSaleRunning || gm.boughtGames.Contains(game)) return;
@@ -116,7 +116,7 @@ public class CardManager : MonoBehaviour
         gm.spentThisSeason += game.price;
         gm.boughtGames.Add(game);
         gamesBoughtThisPage++;
-        cards[game].transform.Find("BuyButton").GetComponent<Button>().interactable = false;
+        buyButton.interactable = false;
 
         int moodChange = GetMoodChange(game, gm.selectedCharacter);
         if (doubleMoodActive)

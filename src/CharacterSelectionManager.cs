@@ -15,10 +15,11 @@ public class CharacterSelectionManager : MonoBehaviour
     {
         AudioManager.Instance.PlaySFX(Resources.Load<AudioClip>("Audio/SFX/MenuButtonClick"));
 
-        GameManager.Instance.selectedCharacter = characterData.characters[index];
+        Character character = characterData.characters[index];
+        GameManager.Instance.selectedCharacter = character;
         PlayerPrefs.SetInt("CharacterSelected", 1);
         PlayerPrefs.Save();
-        Debug.Log($"Выбран персонаж: {characterData.characters[index].name}");
+        Debug.Log($"Выбран персонаж: {character.name}");
 
         gameIntroManager.OnCharacterSelected();
         GameManager.Instance.StartNewGame();

@@ -20,7 +20,7 @@ namespace DG.Tweening
         internal LoopType loopType;
         internal Ease ease = Ease.OutQuad;
         internal TweenCallback onComplete, onUpdate;
-        internal bool killed, completed, nested;
+        internal bool killed, completed;
         internal Object target;
         internal bool hasTarget;
 
@@ -163,7 +163,7 @@ namespace DG.Tweening
         }
 
         internal static T Register<T>(T t) where T : Tween { running.Add(t); return t; }
-        internal static void Adopt(Tween t) { t.nested = true; running.Remove(t); }
+        internal static void Adopt(Tween t) => running.Remove(t);
 
         internal static void Update(float deltaTime, float unscaledDeltaTime)
         {
