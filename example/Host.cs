@@ -127,14 +127,15 @@ public static class Host
         Step();
     }
 
+    /// <summary>As in Unity, OnMouseDown and OnMouseUp come for the left button only; a right press is seen in OnMouseOver.</summary>
     static void Press(GameObject go, int mouseButton)
     {
         Point(go);
         Input.SetButton(mouseButton, true);
-        go.SendMessage("OnMouseDown");
+        go.SendMessage(mouseButton == 0 ? "OnMouseDown" : "OnMouseOver");
         Step();
         Input.SetButton(mouseButton, false);
-        go.SendMessage("OnMouseUp");
+        if (mouseButton == 0) go.SendMessage("OnMouseUp");
         Step();
     }
 

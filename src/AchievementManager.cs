@@ -33,7 +33,7 @@ public class AchievementManager : MonoBehaviour
         Debug.Log("AchievementManager создан и сохранён между сценами");
 
         // Проверяем, инициализирован ли список achievements
-        if (achievements == null)
+        if (!isInitialized)
         {
             achievements = new List<Achievement>();
             InitializeAchievements();

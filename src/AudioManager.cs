@@ -90,6 +90,11 @@ public class AudioManager : MonoBehaviour
     {
         if (clip == null) return;
 
+        // Незавершённый переход иначе доглушил бы и остановил трек, запущенный здесь.
+        if (fadeCoroutine != null)
+            StopCoroutine(fadeCoroutine);
+        musicSource.volume = _musicVolume;
+
         // Clearing the second source makes musicSource the only live track, so a later crossfade
         // picks it as the one to fade out.
         musicSource2.Stop();
@@ -107,8 +112,7 @@ public class AudioManager : MonoBehaviour
 
     public void PauseMusic()
     {
-        // Pause only applies to musicSource; a track playing on musicSource2 after a crossfade is
-        // not paused or recorded here.
+        // Pause applies to musicSource, which holds the current track once a crossfade ends.
         if (musicSource.isPlaying)
         {
             musicTime = musicSource.time;
@@ -188,6 +192,8 @@ public class AudioManager : MonoBehaviour
         toSource.clip = newClip;
         toSource.volume = 0f;
         toSource.Play();
+        // Трек на паузе заменён новым, продолжать его больше нечего.
+        isMusicPaused = false;
 
         float elapsed = 0f;
         // t reaches or slightly exceeds 1; Mathf.Lerp clamps it. With fadeDuration 0 or less the
@@ -208,6 +214,10 @@ public class AudioManager : MonoBehaviour
         // and be set to 0 there.
         fromSource.volume = _musicVolume;
         toSource.volume = _musicVolume;
+        // Источник с новым треком становится основным, чтобы пауза, продолжение и проверка
+        // текущего трека работали с ним.
+        musicSource = toSource;
+        musicSource2 = fromSource;
 
         currentMusicClip = newClip;
         fadeCoroutine = null;

@@ -137,7 +137,8 @@ public class BonusCardManager : MonoBehaviour
         float startX = -614f + (cardWidth / 2); // левый край панели + половина ширины карты
         float startY = 0f;
 
-        for (int i = 0; i < count; i++)
+        // Число карт проверяется заново на каждом шаге: другая покупка могла добавить свои.
+        for (int i = 0; i < count && bonusCards.Count < 5; i++)
         {
             BonusData bonus = GenerateRandomBonus();
             bonusCards.Add(bonus);
@@ -417,6 +418,7 @@ cardButton.onClick.AddListener(() =>
     // Очистка всех бонусных карт
     public void ClearBonusCards()
     {
+        StopAllCoroutines(); // Останавливаем выдачу ещё не созданных карт
         bonusCards.Clear();
         foreach (var card in bonusCardObjects)
         {

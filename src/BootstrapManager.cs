@@ -79,6 +79,8 @@ public class BootstrapManager : MonoBehaviour
 
     void Start()
     {
+        // Без ролика или экрана Awake уже загрузил главное меню.
+        if (logoVideoClip == null || logoDisplay == null || canvas == null) return;
         videoPlayer = gameObject.AddComponent<VideoPlayer>();
         videoPlayer.clip = logoVideoClip;
         videoPlayer.renderMode = VideoRenderMode.RenderTexture;

@@ -187,9 +187,11 @@ public class CombinationEffects : MonoBehaviour
 
     IEnumerator ShakeWithProgression()
     {
+        // Тряска начинается, когда меч опустился: до этого его Y ведёт твин опускания.
+        yield return new WaitForSeconds(dropDuration);
         float elapsed = 0f;
-        // The shake pivots around the position at its start, which is the stored one since the
-        // drop tween has barely moved yet.
+        // The shake pivots around the position at its start, where the drop tween has left the
+        // sword.
         Vector3 originalPos = swordRoot.localPosition;
         while (elapsed < shakeDuration)
         {

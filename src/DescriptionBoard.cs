@@ -50,10 +50,11 @@ public class DescriptionBoard : MonoBehaviour
     {
         // Only the item that set the hover text can hide it, so a late exit from a previous item
         // cannot blank a newer one.
-        if (currentTempItem == item && currentPermItem == null)
+        if (currentTempItem == item)
         {
             currentTempItem = null;
-            StartFade(0f);
+            // Закреплённый предмет остаётся на доске.
+            if (currentPermItem == null) StartFade(0f);
         }
     }
 

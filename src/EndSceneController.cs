@@ -28,9 +28,9 @@ public class EndSceneController : MonoBehaviour
         if (!string.IsNullOrEmpty(key))
         {
             string unlocked = PlayerPrefs.GetString("UnlockedEndings", "");
-            // The check is a substring test on the comma-joined list, so a key contained inside an
-            // earlier key counts as already unlocked.
-            if (!unlocked.Contains(key))
+            // The key is looked up whole in the comma-joined list, so a key contained inside an
+            // earlier key still counts as new.
+            if (!("," + unlocked).Contains("," + key + ","))
             {
                 currentUnlocked++;
                 PlayerPrefs.SetInt("UnlockedEndingsCount", currentUnlocked);

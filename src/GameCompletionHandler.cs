@@ -71,8 +71,8 @@ public class GameCompletionHandler : MonoBehaviour
     {
         if (swordCombiner != null)
         {
-            // The show and reset listeners are added both here and again in OnSwordCompleted, so
-            // each completion adds another handler for the same click.
+            // The show and reset listeners are added here; OnSwordCompleted adds them again only
+            // after removing them, so each click runs one handler.
             swordCombiner.OnSwordCompleted.AddListener(OnSwordCompleted);
         }
 
@@ -96,10 +96,16 @@ public class GameCompletionHandler : MonoBehaviour
             buttonPanel.DOAnchorPosY(panelShownY, panelSlideDuration).SetEase(Ease.OutQuad);
 
         if (showSwordButton != null)
+        {
+            showSwordButton.onClick.RemoveListener(OnShowSwordButtonClicked);
             showSwordButton.onClick.AddListener(OnShowSwordButtonClicked);
+        }
 
         if (resetButton != null)
+        {
+            resetButton.onClick.RemoveListener(OnResetButtonClicked);
             resetButton.onClick.AddListener(OnResetButtonClicked);
+        }
     }
 
     void OnShowSwordButtonClicked()
@@ -293,6 +299,7 @@ public class GameCompletionHandler : MonoBehaviour
 
         // Захватываем результат в Texture2D
         RenderTexture.active = rt;
+        if (capturedTexture != null) Destroy(capturedTexture); // текстура прошлого раунда
         capturedTexture = new Texture2D(texWidth, texHeight, TextureFormat.RGBA32, false);
         capturedTexture.ReadPixels(new Rect(0, 0, texWidth, texHeight), 0, 0);
         capturedTexture.Apply();

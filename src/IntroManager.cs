@@ -104,8 +104,9 @@ public class IntroManager : MonoBehaviour
         if (epicMusic != null && epicMusic.playOnAwake)
         {
             // Playback is started only after the second phrase, so the source must not start on
-            // its own when the scene loads.
+            // its own when the scene loads; one that already started on awake is stopped.
             epicMusic.playOnAwake = false;
+            epicMusic.Stop();
         }
 
         // Инициализация кнопки

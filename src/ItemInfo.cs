@@ -42,15 +42,15 @@ public class ItemInfo : MonoBehaviour
         }
     }
 
-    private void OnMouseDown()
+    private void OnMouseOver()
     {
         if (GameplayTipsManager.IsWindowOpen)
             return;
 
 
-        // OnMouseDown fires on any button, so the right button must be checked as held during that
-        // frame.
-        if (enableRightClick && Input.GetMouseButton(1))
+        // OnMouseDown fires for the left button only, so the right press is caught here, on the
+        // frame it happens while the pointer is over the item.
+        if (enableRightClick && Input.GetMouseButtonDown(1))
         {
             board.TogglePermanent(this);
         }

@@ -322,6 +322,7 @@ public class MainMenuManager : MonoBehaviour
     {
         if (newGameButton != null) newGameButton.gameObject.SetActive(active);
         if (settingsButton != null) settingsButton.gameObject.SetActive(active);
+        if (achievementsButton != null) achievementsButton.gameObject.SetActive(active);
         if (exitButton != null) exitButton.gameObject.SetActive(active);
         if (authorsButton != null) authorsButton.gameObject.SetActive(active);
     }

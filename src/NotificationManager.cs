@@ -133,6 +133,8 @@ public class NotificationManager : MonoBehaviour
     /// </summary>
     public void ClearNotifications()
     {
+        // Отложенный уход показанного уведомления висит на самом менеджере.
+        LeanTween.cancel(gameObject);
         foreach (var notification in activeNotifications)
         {
             // Cancels tweens on the object before destroying it, so they do not keep running on a

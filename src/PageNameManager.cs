@@ -74,8 +74,7 @@ public class PageNameManager : MonoBehaviour
             // Starts a new round. With 16 names, every 16 calls in a row return 16 different
             // names. A repeat can only come at a round boundary, when the last name of one round
             // is drawn again as the first of the next.
-            availablePageNames = new List<string>(pageNames);
-            usedPageNames.Clear();
+            ResetPageNames();
             Debug.Log("Список названий страниц сброшен, доступно: " + availablePageNames.Count);
         }
         // Выбираем случайное название

@@ -89,10 +89,12 @@ namespace StandIn
                     c.EngineTick();
                     if (c is MonoBehaviour mb && mb.started && mb.enabled) Call(mb, "Update", null);
                 }
-            foreach (var co in coroutines.ToList()) Resume(co);
-            coroutines.RemoveAll(co => co.done);
+            // The tweens update in the Update phase, as their own components do in Unity, and the
+            // coroutines resume after it.
             Guard(() => DG.Tweening.DOTween.Update(Time.deltaTime, Time.unscaledDeltaTime));
             Guard(() => LeanTween.Update(Time.deltaTime, Time.unscaledDeltaTime));
+            foreach (var co in coroutines.ToList()) Resume(co);
+            coroutines.RemoveAll(co => co.done);
             EndOfFrame();
             Input.EndFrame();
         }

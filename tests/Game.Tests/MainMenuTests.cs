@@ -15,6 +15,8 @@ public class MainMenuTests : World
         Engine.Advance(1);
         Assert.Equal("BootstrapScene", Engine.ActiveScene);
         Assert.True(Object.FindObjectOfType<VideoPlayer>().isPlaying);
+        AchievementManager.Instance.CheckAchievements(0, 30, 30, new(), 0, 3, 0, new(), 100, 0, 0, 5000, 0, 6, true, 0, 0, 0);
+        Assert.Equal(1, PlayerPrefs.GetInt("Achievement_Эмоциональныйшопоголик"));
         Engine.Advance(3);
         Assert.Equal("MainMenuScene", Engine.ActiveScene);
         Assert.Equal(1, Count<GameManager>());

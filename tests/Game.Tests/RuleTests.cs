@@ -115,6 +115,24 @@ public class RuleTests : World
         Assert.True(second.isPlaying);
         Assert.Equal(next, second.clip);
         Assert.Equal(1f, second.volume);
+
+        audio.CrossfadeMusic(next, 2f);
+        Engine.Advance(0.5f);
+        Assert.False(first.isPlaying);
+        audio.PauseMusic();
+        Assert.False(second.isPlaying);
+        audio.ResumeMusic();
+        Assert.True(second.isPlaying);
+
+        var menu = AudioClip.Create("Menu", 44100 * 60, 2, 44100, false);
+        audio.CrossfadeMusic(AudioClip.Create("Other", 44100 * 60, 2, 44100, false), 2f);
+        Engine.Advance(1);
+        audio.PlayMusic(menu);
+        Engine.Advance(1.5f);
+        var playing = first.isPlaying ? first : second;
+        Assert.True(playing.isPlaying);
+        Assert.Equal(menu, playing.clip);
+        Assert.Equal(1f, playing.volume);
     }
 
     [Fact]

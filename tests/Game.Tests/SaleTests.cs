@@ -274,5 +274,6 @@ public class SaleTests : World
         var drawn = Enumerable.Range(0, 16).Select(_ => names.GetPageName()).ToList();
         Assert.Equal(16, drawn.Distinct().Count());
         Assert.Contains(names.GetPageName(), drawn);
+        Assert.Contains(new GameObject("PageNames").AddComponent<PageNameManager>().GetPageName(), drawn);
     }
 }

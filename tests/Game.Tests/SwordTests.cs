@@ -46,7 +46,9 @@ public class SwordTests : World
     {
         Run("drag Bone Cauldron", "wait 1");
         Assert.True(Host.Find("Lid"));
-        Run("wait 2");
+        Run("wait 0.6");
+        Assert.InRange(Host.Find("Sword").transform.localPosition.y, 1.7f, 1.9f);
+        Run("wait 1.4");
         Assert.Equal("Кость", Combiner.CurrentBladeItem.itemName);
         Assert.False(Host.Find("Bone"));
         Assert.Equal(1, Host.Find("BladeSlot").transform.childCount);
