@@ -336,7 +336,7 @@ cardButton.onClick.AddListener(() =>
         {
             case "GenreDiscount":
                 // Пример: применение скидки на жанр
-                string genre = bonus.description.Split(':')[1].Trim(); ;
+                string genre = bonus.description.Split(':')[1].Trim();
                 foreach (var game in currentGames)
                 {
                     // Only games at full price (discount 1 or more) are discounted, so an already
